@@ -7,7 +7,7 @@ internal sealed class _SmallBasicProgram
 {
     private static Primitive number;
     private static Primitive remainder;
-    internal static void _Main() {
+    internal static void Main() {
         SmallBasicApplication.BeginProgram();
         TextWindow.Write((Primitive)"Type a number that includes a decimal: ");
         number = TextWindow.ReadNumber();
